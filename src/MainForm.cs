@@ -246,12 +246,13 @@ namespace Cyteno.EmarooGlobalHotkey
         // Configure hotkey
         private void c_itmConfigureHotkey_Click(Object sender, EventArgs e)
         {
-            m_hotKeyCharacter = ChooseHotkey();
+            Keys hotkey = ChooseHotkey();
 
-            // On Cancel the existing hook stays registered. A failure here is reported once,
-            // without the constructor's retry.
-            if (m_hotKeyCharacter != Keys.NoName && m_hotKeyCharacter != Keys.None)
+            // On Cancel the existing hook stays registered, and its letter stays the one that the
+            // dialogue preselects. A failure here is reported once, without the constructor's retry.
+            if (hotkey != Keys.NoName && hotkey != Keys.None)
             {
+                m_hotKeyCharacter = hotkey;
                 RegisterHotkey(Properties.Settings.Default.HotKeyCharacter);
             }
         }

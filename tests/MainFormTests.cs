@@ -163,6 +163,9 @@ namespace Cyteno.EmarooGlobalHotkey.Tests
                 Assert.Equal(Keys.N, Properties.Settings.Default.HotKeyCharacter);
                 Assert.True(Held(Keys.N));
                 Assert.False(Held(Keys.O));
+
+                Click(form, "c_itmConfigureHotkey");
+                Assert.Equal("N", preselected);
                 form.Close();
             }
         }
