@@ -119,6 +119,7 @@ namespace Cyteno.EmarooGlobalHotkey
                 // Detach before disposing so the disposed hook keeps no reference to this form.
                 m_hook.KeyPressed -= HandleKeyPressed;
                 m_hook.Dispose();
+                m_hook = null;
             }
         }
 
@@ -254,6 +255,12 @@ namespace Cyteno.EmarooGlobalHotkey
             {
                 m_hotKeyCharacter = hotkey;
                 RegisterHotkey(Properties.Settings.Default.HotKeyCharacter);
+            }
+            else if (Properties.Settings.Default.HotKeyCharacter == Keys.None)
+            {
+                // "None" was chosen and saved, so the old hotkey is released.
+                m_hotKeyCharacter = Keys.None;
+                UnregisterHotkey();
             }
         }
 

@@ -142,14 +142,17 @@ namespace Cyteno.EmarooGlobalHotkey.Tests
 
 
         [Fact]
-        public void ConfigureHotkeyReplacesTheLetterAndCancelKeepsIt()
+        public void ConfigureHotkeyReplacesTheLetterCancelKeepsItAndNoneReleasesIt()
         {
+            // Each Configure Hotkey... in turn: N with OK, O with Cancel twice, None with OK.
+            String[] choices = { "N", null, null, "None" };
             List<Form> answered = new List<Form>();
             Object preselected = null;
             using (Ui.Answer(answered, dlg =>
             {
                 preselected = Ui.Find<ComboBox>(dlg, "c_cmbKeys").SelectedItem;
-                Ui.Choose(dlg, answered.Count == 1 ? "N" : "O", answered.Count == 1);
+                String choice = choices[answered.Count - 1];
+                Ui.Choose(dlg, choice ?? "O", choice != null);
             }))
             using (MainForm form = Start(Keys.G))
             {
@@ -166,6 +169,10 @@ namespace Cyteno.EmarooGlobalHotkey.Tests
 
                 Click(form, "c_itmConfigureHotkey");
                 Assert.Equal("N", preselected);
+
+                Click(form, "c_itmConfigureHotkey");
+                Assert.Equal(Keys.None, Properties.Settings.Default.HotKeyCharacter);
+                Assert.False(Held(Keys.N));
                 form.Close();
             }
         }
