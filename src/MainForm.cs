@@ -138,7 +138,7 @@ namespace Cyteno.EmarooGlobalHotkey
                     hotkey = dlg.HotKeyCharacter;
 
                     // Saved before any registration is tried, so the stored letter is the one
-                    // chosen, whether or not it registers.
+                    // chosen, whether or not it registers, unless the menu puts back a working one.
                     Properties.Settings.Default.HotKeyCharacter = hotkey;
                     Properties.Settings.Default.Save();
 
@@ -248,13 +248,20 @@ namespace Cyteno.EmarooGlobalHotkey
         private void c_itmConfigureHotkey_Click(Object sender, EventArgs e)
         {
             Keys hotkey = ChooseHotkey();
+            Keys previous = m_hook != null ? m_hotKeyCharacter : Keys.None;
 
             // On Cancel the existing hook stays registered, and its letter stays the one that the
-            // dialogue preselects. A failure here is reported once, without the constructor's retry.
+            // dialogue preselects. A failure here is reported once, without the constructor's retry,
+            // and the previous hotkey is saved and registered again.
             if (hotkey != Keys.NoName && hotkey != Keys.None)
             {
                 m_hotKeyCharacter = hotkey;
-                RegisterHotkey(Properties.Settings.Default.HotKeyCharacter);
+                if (!RegisterHotkey(Properties.Settings.Default.HotKeyCharacter) && previous != Keys.None)
+                {
+                    Properties.Settings.Default.HotKeyCharacter = previous;
+                    Properties.Settings.Default.Save();
+                    RegisterHotkey(previous);
+                }
             }
             else if (Properties.Settings.Default.HotKeyCharacter == Keys.None)
             {
