@@ -233,6 +233,8 @@ namespace Cyteno.EmarooGlobalHotkey
         // Exit the application
         private void exitToolStripMenuItem_Click(Object sender, EventArgs e)
         {
+            // A tray icon still shown at exit is left to its finalizer, which hangs Mono's shutdown.
+            c_notifyIcon.Visible = false;
             Application.Exit();
         }
 

@@ -237,10 +237,12 @@ namespace Cyteno.EmarooGlobalHotkey.Tests
         }
 
 
-        // Under Mono, Application.Exit raises no Closed event: the hotkey goes with the process.
+        // Under Mono, Application.Exit raises no Closed event: the hotkey goes with the process, which
+        // ends at once only when no tray icon is left shown.
         [Fact]
         public void ExitEndsTheProgram()
         {
+            bool iconShown = true;
             Thread program = new Thread(() =>
             {
                 using (MainForm form = Start(Keys.None))
@@ -253,10 +255,12 @@ namespace Cyteno.EmarooGlobalHotkey.Tests
                     };
                     exit.Start();
                     Application.Run(form);
+                    iconShown = ((NotifyIcon) typeof(MainForm).GetField("c_notifyIcon", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).Visible;
                 }
             });
             program.Start();
             Assert.True(program.Join(10000));
+            Assert.False(iconShown);
         }
     }
 }
