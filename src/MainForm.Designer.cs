@@ -64,7 +64,7 @@ namespace Cyteno.EmarooGlobalHotkey
             this.c_notifyIcon.Icon = ((System.Drawing.Icon)(resources.GetObject("c_notifyIcon.Icon")));
             this.c_notifyIcon.Text = "Emaroo Global Hotkey";
             this.c_notifyIcon.Visible = true;
-            this.c_notifyIcon.DoubleClick += new System.EventHandler(this.notifyIcon1_DoubleClick);
+            this.c_notifyIcon.DoubleClick += new System.EventHandler(this.c_notifyIcon_DoubleClick);
             // 
             // c_contextMenu
             // 
@@ -97,7 +97,7 @@ namespace Cyteno.EmarooGlobalHotkey
             this.c_itmAbout.Name = "c_itmAbout";
             this.c_itmAbout.Size = new System.Drawing.Size(177, 22);
             this.c_itmAbout.Text = "About...";
-            this.c_itmAbout.Click += new System.EventHandler(this.aboutToolStripMenuItem_Click);
+            this.c_itmAbout.Click += new System.EventHandler(this.c_itmAbout_Click);
             // 
             // c_itmSeparator
             // 
@@ -109,7 +109,7 @@ namespace Cyteno.EmarooGlobalHotkey
             this.c_itmExit.Name = "c_itmExit";
             this.c_itmExit.Size = new System.Drawing.Size(177, 22);
             this.c_itmExit.Text = "Exit";
-            this.c_itmExit.Click += new System.EventHandler(this.exitToolStripMenuItem_Click);
+            this.c_itmExit.Click += new System.EventHandler(this.c_itmExit_Click);
             // 
             // MainForm
             // 

@@ -216,7 +216,7 @@ namespace Cyteno.EmarooGlobalHotkey
 
 
         // Show modal aboutbox
-        private void aboutToolStripMenuItem_Click(Object sender, EventArgs e)
+        private void c_itmAbout_Click(Object sender, EventArgs e)
         {
             using (MessageBoxEx dlg = new MessageBoxEx())
             {
@@ -231,7 +231,7 @@ namespace Cyteno.EmarooGlobalHotkey
 
 
         // Exit the application
-        private void exitToolStripMenuItem_Click(Object sender, EventArgs e)
+        private void c_itmExit_Click(Object sender, EventArgs e)
         {
             // A tray icon still shown at exit is left to its finalizer, which hangs Mono's shutdown.
             c_notifyIcon.Visible = false;
@@ -240,7 +240,7 @@ namespace Cyteno.EmarooGlobalHotkey
 
 
         // Doubleclick shortcut to invoke Emaroo
-        private void notifyIcon1_DoubleClick(Object sender, EventArgs e)
+        private void c_notifyIcon_DoubleClick(Object sender, EventArgs e)
         {
             LaunchEmaroo();
         }
