@@ -186,8 +186,8 @@ namespace Cyteno.EmarooGlobalHotkey
             try
             {
                 // Resolved beside this assembly, not the current directory.
-                String applicationDir = Assembly.GetExecutingAssembly().Location;
-                String emarooPath = Path.Combine(Path.GetDirectoryName(applicationDir), "Emaroo.exe");
+                String assemblyPath = Assembly.GetExecutingAssembly().Location;
+                String emarooPath = Path.Combine(Path.GetDirectoryName(assemblyPath), "Emaroo.exe");
                 Process.Start(emarooPath);
             }
             catch (Exception ex)
