@@ -29,7 +29,7 @@ namespace Cyteno.EmarooGlobalHotkey
             // otherwise.
             if (hotKeyChar == Keys.NoName)
             {
-                if (System.String.Equals(CultureInfo.CurrentCulture.TwoLetterISOLanguageName, @"de", StringComparison.OrdinalIgnoreCase))
+                if (String.Equals(CultureInfo.CurrentCulture.TwoLetterISOLanguageName, @"de", StringComparison.OrdinalIgnoreCase))
                 {
                     hotKeyChar = Keys.Y;
                 }
