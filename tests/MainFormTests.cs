@@ -22,10 +22,17 @@ namespace Cyteno.EmarooGlobalHotkey.Tests
         }
 
 
+        // A component of the form, by its field name.
+        private static T Field<T>(MainForm form, String name)
+        {
+            return (T) typeof(MainForm).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+
         // Clicks an item of the tray menu.
         private static void Click(MainForm form, String item)
         {
-            ((ToolStripItem) typeof(MainForm).GetField(item, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).PerformClick();
+            Field<ToolStripItem>(form, item).PerformClick();
         }
 
 
@@ -255,7 +262,7 @@ namespace Cyteno.EmarooGlobalHotkey.Tests
                     };
                     exit.Start();
                     Application.Run(form);
-                    iconShown = ((NotifyIcon) typeof(MainForm).GetField("c_notifyIcon", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).Visible;
+                    iconShown = Field<NotifyIcon>(form, "c_notifyIcon").Visible;
                 }
             });
             program.Start();
