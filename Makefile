@@ -7,9 +7,10 @@ STUBS = stubs/libuser32.so stubs/Emaroo.exe
 export LD_LIBRARY_PATH := $(CURDIR)/stubs
 export PATH := $(CURDIR)/stubs:$(PATH)
 
+# -noreset: the test host's first, short X connection must not make Xvfb reset and drop the next.
 test: $(STUBS)
 	dotnet build tests
-	XDG_DATA_HOME=$(CURDIR)/tests/bin/data xvfb-run -a dotnet test tests --no-build
+	XDG_DATA_HOME=$(CURDIR)/tests/bin/data xvfb-run -a -s "-screen 0 1280x1024x24 -noreset" dotnet test tests --no-build
 
 start: $(STUBS)
 	dotnet build src
